@@ -7,7 +7,6 @@ namespace Brarovo.Front.Automation.Solvonor.Plugin.Views {
     using Brarovo.Front.Automation.Solvonor.Interfaces.Views;
     using Microsoft.Surface.Presentation.Controls;
     using System.Windows.Controls;
-    using Brarovo.Front.Common.CustomControls.Common;
     using Brarovo.Front.Common.CustomControls.Numpad;
     internal sealed class BraratroNetActivationCodePopupWrapper : ViewBase<BraratroNetActivationCodeView>, IBraratroNetActivationCodePopup {
         public BraratroNetActivationCodePopupWrapper(BraratroNetActivationCodeView view, TestSession session) : 
