@@ -111,15 +111,11 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 			Name = name;
 			Caption = caption;
 			Control = control;
-			Parent = parent;
-			Session = session;
 		}
 
 		public string Name { get; }
 		public string Caption { get; }
 		public object Control { get; }
-		public IView Parent { get; }
-		public TestSession Session { get; }
 	}
 
 	public sealed class ButtonWrapper : ControlWrapper, IButton
@@ -194,11 +190,9 @@ namespace Brarovo.Front.Automation.Plugin.Models
 		protected SimpleModelWrapper(TModel model, TestSession session)
 		{
 			Model = model;
-			Session = session;
 		}
 
 		public TModel Model { get; }
-		public TestSession Session { get; }
 
 		public TUserId UserId
 		{
