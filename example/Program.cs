@@ -36,9 +36,10 @@ namespace Brarovo.Front.Automation.Solvonor.Example
 			var viewMappers = Create<IViewMapper>(plugin, typeof(ViewMapperAttribute));
 			var modelMappers = Create<IModelMapper>(plugin, typeof(ModelMapperAttribute));
 			var session = new TestSession();
+			var tillViews = LoadableTypes(typeof(View).Assembly).Where(t => typeof(View).IsAssignableFrom(t)).ToList();
 
 			foreach (var name in userAt < 0 ? args : args.Take(userAt))
-				PrintScreen(name, viewMappers, session);
+				PrintScreen(name, tillViews, viewMappers, session);
 
 			if (userAt >= 0)
 			{
@@ -85,9 +86,9 @@ namespace Brarovo.Front.Automation.Solvonor.Example
 			}
 		}
 
-		private static void PrintScreen(string name, IEnumerable<IViewMapper> mappers, TestSession session)
+		private static void PrintScreen(string name, IEnumerable<Type> tillViews, IEnumerable<IViewMapper> mappers, TestSession session)
 		{
-			var viewType = LoadableTypes(typeof(View).Assembly).FirstOrDefault(t => t.Name == name && typeof(View).IsAssignableFrom(t));
+			var viewType = tillViews.FirstOrDefault(t => t.Name == name);
 			if (viewType == null)
 			{
 				Console.WriteLine("{0}: no view of the till by that name loads here", name);
