@@ -106,7 +106,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 {
 	public abstract class ControlWrapper : IControl
 	{
-		protected ControlWrapper(string name, string caption, object control, IView parent, TestSession session)
+		protected ControlWrapper(string name, string caption, object control)
 		{
 			Name = name;
 			Caption = caption;
@@ -121,7 +121,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 	public sealed class ButtonWrapper : ControlWrapper, IButton
 	{
 		public ButtonWrapper(string name, string caption, SurfaceButton control, IView parent, TestSession session)
-			: base(name, caption, control, parent, session)
+			: base(name, caption, control)
 		{
 		}
 	}
@@ -129,7 +129,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 	public sealed class NumpadWrapper : ControlWrapper, INumpad
 	{
 		public NumpadWrapper(string name, string caption, Numpad control, IView parent, TestSession session)
-			: base(name, caption, control, parent, session)
+			: base(name, caption, control)
 		{
 		}
 	}
@@ -137,7 +137,7 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 	public sealed class LabelTextWrapper : ControlWrapper, ILabelText
 	{
 		public LabelTextWrapper(string name, string caption, TextBlock control, IView parent, TestSession session)
-			: base(name, caption, control, parent, session)
+			: base(name, caption, control)
 		{
 		}
 	}
@@ -145,12 +145,12 @@ namespace Brarovo.Front.Automation.Plugin.Controls
 	public sealed class CheckBoxWrapper : ControlWrapper, ICheckBox
 	{
 		public CheckBoxWrapper(string name, string caption, SurfaceCheckBox control, IView parent, TestSession session)
-			: base(name, caption, control, parent, session)
+			: base(name, caption, control)
 		{
 		}
 
 		public CheckBoxWrapper(string name, string caption, SurfaceRadioButton control, IView parent, TestSession session)
-			: base(name, caption, control, parent, session)
+			: base(name, caption, control)
 		{
 		}
 	}
