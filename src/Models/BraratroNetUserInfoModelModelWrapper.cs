@@ -1,8 +1,5 @@
 using SolvonorModel = Brarovo.CashServer.PaymentSystem.braratroNet.ModelInterface.IBraratroNetUserInfoModel;
 
-
-// ReSharper disable once CheckNamespace
-
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Solvonor.Interfaces.Models;
 using Brarovo.Front.Automation.Plugin.Data;

@@ -6,7 +6,6 @@ using System.Reflection;
 using Brarovo.CashServer.PaymentSystem.braratroNet.ModelInterface;
 using Brarovo.CashServer.PaymentSystem.braratroNet.View;
 
-// ReSharper disable once CheckNamespace
 using Brarovo.Front.Automation.Interfaces.Models;
 using Brarovo.Front.Automation.Solvonor.Interfaces.Models;
 using Brarovo.Front.Automation.Plugin.Data;

@@ -5,7 +5,6 @@ using System.Windows;
 
 using Brarovo.CashServer.PaymentSystem.braratroNet.View;
 
-// ReSharper disable once CheckNamespace
 using Brarovo.Front.Automation.Interfaces.Views;
 using Brarovo.Front.Automation.Solvonor.Interfaces.Views;
 using Brarovo.Front.Automation.Plugin.Data;
