@@ -46,7 +46,7 @@ namespace Brarovo.Front.Automation.Solvonor.Plugin.Core
 			var type = typeof(TModel);
 			var wrapperType = typeof(TWrapper);
 			IDictionary<Type, Type> types;
-			if ((BaseModelsMap.TryGetValue(wrapperType, out types) || CrossesMap.TryGetValue(wrapperType, out types)))
+			if (BaseModelsMap.TryGetValue(wrapperType, out types) || CrossesMap.TryGetValue(wrapperType, out types))
 			{
 				var pair = types.FirstOrDefault(p => p.Key.IsInstanceOfType(model));
 				if (pair.Key == null)
@@ -59,11 +59,11 @@ namespace Brarovo.Front.Automation.Solvonor.Plugin.Core
 			if (!Map.TryGetValue(type, out wrappers))
 				return false;
 
-			Type wrapperType1;
-			if (!wrappers.TryGetValue(wrapperType, out wrapperType1))
+			Type newType;
+			if (!wrappers.TryGetValue(wrapperType, out newType))
 				throw new InvalidOperationException("Wrapper of type '" + wrapperType.Name + "' not found for model '" + type.Name + "'");
 
-			wrapper = (TWrapper)Activator.CreateInstance(wrapperType1, model, session);
+			wrapper = (TWrapper)Activator.CreateInstance(newType, model, session);
 			return true;
 		}
 	}
