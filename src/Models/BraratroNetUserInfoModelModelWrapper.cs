@@ -11,10 +11,7 @@ namespace Brarovo.Front.Automation.Solvonor.Plugin.Models
 	{
 		protected override string GetModelUserId(SolvonorModel model)
 		{
-			return Invoke(() =>
-			{
-				return model.DialogTitle;
-			});
+			return Invoke(() => model.DialogTitle);
 		}
 
 		public override string ToString()
